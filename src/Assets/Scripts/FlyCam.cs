@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class FlyCam : MonoBehaviour {
 
+    public Vector3 minvec, maxvec;
+
     // Use this for initialization
     void Start () {
 	

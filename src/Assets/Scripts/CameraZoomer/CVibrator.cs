@@ -2,6 +2,11 @@ using UnityEngine;
 
 public partial class CVibrator : MonoBehaviour {
 
+    public Vector3 ShakeLimit;
+    public float ShakeSpeed, minDistance, maxDistance;
+    Vector3 originalrot, shakeOffset;
+    float multiplyer;
+
     // Use this for initialization
     void Start () {
         if (maxDistance == 0) {
