@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class FlyCam : MonoBehaviour {
+public class FlyCam : MonoBehaviour {
 
     public Vector3 minvec, maxvec;
 

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class CVibrator : MonoBehaviour {
+public class CVibrator : MonoBehaviour {
 
     public Vector3 ShakeLimit;
     public float ShakeSpeed, minDistance, maxDistance;
